@@ -1,0 +1,5 @@
+namespace Melteria.NameTranslator.Localization;
+
+public class NameTranslatorResource
+{
+}

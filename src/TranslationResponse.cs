@@ -1,0 +1,6 @@
+namespace NameTranslationParser;
+
+public class TranslationResponse
+{
+    public string Translation { get; set; }
+}
