@@ -18,5 +18,6 @@ check() {
 check '{"name":"Лев Толстой"}' '{"translation":"Lev Tolstoy"} 200'
 check '{"name":""}' '* 400'
 kill $pid
+wait $pid
 echo "$passed passed, $failed failed"
 [ $failed -eq 0 ]
